@@ -1,5 +1,7 @@
 using System;
 using System.Drawing;
+using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using Xunit;
@@ -45,6 +47,24 @@ namespace WindowsApplication1.Tests
         }
 
         [Fact]
+        public void SixtiethTickPlaysHello()
+        {
+            string played = Path.Combine(Environment.CurrentDirectory, "played.wav");
+            File.Delete(played);
+            OnStaThread(() => WithShownForm(form =>
+            {
+                Tick(form, 59);
+                Assert.False(HasSamples(played, TimeSpan.FromSeconds(2)));
+                Tick(form, 1);
+            }));
+            Assert.True(HasSamples(played, TimeSpan.FromSeconds(10)));
+            byte[] samples = File.ReadAllBytes(played).Skip(44).ToArray();
+            var hello = new MemoryStream();
+            My.Resources.Resources.Hello.CopyTo(hello);
+            Assert.Equal(hello.ToArray().Skip(44).Take(samples.Length), samples);
+        }
+
+        [Fact]
         public void OkClosesTheWindowAndEndsTheProgram()
         {
             Form1 closed = null;
@@ -82,6 +102,17 @@ namespace WindowsApplication1.Tests
             {
                 form.Close();
             }
+        }
+
+        // Waits at most the given time for the sound device's stand-in to write samples after the header.
+        private static bool HasSamples(string played, TimeSpan within)
+        {
+            DateTime until = DateTime.Now + within;
+            while (!(File.Exists(played) && new FileInfo(played).Length > 44) && DateTime.Now < until)
+            {
+                Thread.Sleep(100);
+            }
+            return File.Exists(played) && new FileInfo(played).Length > 44;
         }
 
         private static void Tick(Form1 form, int times)
