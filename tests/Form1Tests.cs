@@ -108,11 +108,15 @@ namespace WindowsApplication1.Tests
         private static bool HasSamples(string played, TimeSpan within)
         {
             DateTime until = DateTime.Now + within;
-            while (!(File.Exists(played) && new FileInfo(played).Length > 44) && DateTime.Now < until)
+            while (!(File.Exists(played) && new FileInfo(played).Length > 44))
             {
+                if (DateTime.Now >= until)
+                {
+                    return false;
+                }
                 Thread.Sleep(100);
             }
-            return File.Exists(played) && new FileInfo(played).Length > 44;
+            return true;
         }
 
         private static void Tick(Form1 form, int times)
