@@ -60,7 +60,7 @@ namespace WindowsApplication1
             // Label1
             // 
             Label1.AutoSize = true;
-            Label1.Font = new System.Drawing.Font("Microsoft Sans Serif", 26.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)0));
+            Label1.Font = new System.Drawing.Font("Microsoft Sans Serif", 26.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             Label1.Location = new System.Drawing.Point(35, 47);
             Label1.Name = "Label1";
             Label1.Size = new System.Drawing.Size(682, 39);

@@ -18,7 +18,7 @@ namespace  WindowsApplication1.My
                 [global::System.Diagnostics.DebuggerHidden()]
                 get
                 {
-                    if ((object) m_ThreadStaticValue == null)
+                    if (m_ThreadStaticValue == null)
                         m_ThreadStaticValue = new T();
                     return m_ThreadStaticValue;
                 }
@@ -71,7 +71,7 @@ namespace  WindowsApplication1.My
                     return true;
                 }
 
-                if ((object) Instance == null || Instance.IsDisposed)
+                if (Instance == null || Instance.IsDisposed)
                 {
                     if (m_FormBeingCreated != null)
                     {
