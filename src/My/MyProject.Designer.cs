@@ -91,14 +91,10 @@ namespace  WindowsApplication1.My
                         {
                             return new T();
                         }
-                        catch (global::System.Reflection.TargetInvocationException targInv_1) when (SetProjectError(targInv_1) && targInv_1.InnerException is not null)
+                        catch (global::System.Reflection.TargetInvocationException ex) when (SetProjectError(ex) && ex.InnerException is not null)
                         {
-                            string resourceKey = "WinForms_SeeInnerException";
-                            string[] args = new string[1];
-                            args[0] = targInv_1.InnerException.Message;
-                            string message;
-                            message = global::Microsoft.VisualBasic.CompilerServices.Utils.GetResourceString(resourceKey, args);
-                            throw new global::System.InvalidOperationException(message, targInv_1.InnerException);
+                            string message = global::Microsoft.VisualBasic.CompilerServices.Utils.GetResourceString("WinForms_SeeInnerException", new string[] { ex.InnerException.Message });
+                            throw new global::System.InvalidOperationException(message, ex.InnerException);
                         }
                     }
                     finally

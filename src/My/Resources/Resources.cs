@@ -20,8 +20,7 @@ namespace  WindowsApplication1.My.Resources
                 // embedded resource name or lookups of Hello will fail.
                 if (object.ReferenceEquals(resourceMan, null))
                 {
-                    var temp = new global::System.Resources.ResourceManager("WindowsApplication1.Resources", typeof(Resources).Assembly);
-                    resourceMan = temp;
+                    resourceMan = new global::System.Resources.ResourceManager("WindowsApplication1.Resources", typeof(Resources).Assembly);
                 }
                 return resourceMan;
             }
